@@ -29,12 +29,12 @@ namespace RFID.RFIDEngineeringReader.SensorTag
         /// MoistureValue is not checked against 0-100.
         /// </summary>
         public MoistureReading (string EPCArg, byte moistureValueArg, 
-                                DateTime dataTimeStampArg,
+                                DateTime dateTimeStampArg,
                                 UInt16 rawSensorCodeValueArg, UInt16 rawTSSIArg)
         {
             EPC = EPCArg;
             MoistureValue = moistureValueArg;
-            DateTimestamp = dataTimeStampArg;
+            DateTimestamp = dateTimeStampArg;
             RawSensorCodeValue = rawSensorCodeValueArg;
             RawTSSI = rawTSSIArg;
         }
